@@ -12,8 +12,7 @@ namespace Math_Functions
         {
             // Exact: 25.4 mm per inch, 12 inches per foot; 304.8 mm gives 1.0.
             double inch = mm / 25.4;
-            double feets = inch / 12;
-            return feets;
+            return inch / 12;
         }
 
         public static double deg_to_rad(double degs)
